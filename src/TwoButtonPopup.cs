@@ -34,21 +34,19 @@ public class TwoButtonPopup : MonoBehaviour {
 	}
 
 	public void YesButtonClicked() {
+		this.Hide ();
 		if (this.YesButtonCallback != null) {
 			this.YesButtonCallback ();
 		}
 		this.PlayButtonClickSound ();
-		// Runs after the callback, so a callback that calls Init on this popup again still ends
-		// hidden.
-		this.Hide ();
 	}
 
 	public void NoButtonClicked() {
+		this.Hide ();
 		if (this.NoButtonCallback != null) {
 			this.NoButtonCallback ();
 		}
 		this.PlayButtonClickSound ();
-		this.Hide ();
 	}
 
 }
